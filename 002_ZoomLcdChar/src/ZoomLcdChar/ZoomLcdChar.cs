@@ -82,7 +82,7 @@ namespace ZoomLcdChar
         private void ZoomLcdCharPaint(object sender, PaintEventArgs e)
         {
             var brush = new SolidBrush(ForeColor);
-            var pen = new Pen(_dotColor);
+            var pen = new Pen(_gridColor);
 
             e.Graphics.Clear(_fonColor);
 
