@@ -23,9 +23,8 @@ namespace ZoomLcdChar.Tests
                 Assert.Equal("{0x10 ,0x00 ,0x00 ,0x00 ,0x04 ,0x00 ,0x00 ,0x00}", result.Text);
 
                 Ui.Cell(lcd, 1, 1, MouseButtons.Right);
-                var top = Ui.Field<System.Drawing.Size>(lcd, "_addrSize").Height + lcd.Margin.Top * 2;
-                Ui.Mouse(lcd, "OnMouseDown", MouseButtons.Left, 2, top + 8);
-                Ui.Mouse(lcd, "OnMouseDown", MouseButtons.Left, 13, top + 16 * 8 + 4);
+                Ui.Mouse(lcd, "OnMouseDown", MouseButtons.Left, 2, Ui.Top(lcd) + 8);
+                Ui.Mouse(lcd, "OnMouseDown", MouseButtons.Left, 13, Ui.Top(lcd) + 16 * 8 + 4);
                 Assert.Equal("{0x10 ,0x00 ,0x00 ,0x00 ,0x04 ,0x00 ,0x00 ,0x00}", result.Text);
             }
         }

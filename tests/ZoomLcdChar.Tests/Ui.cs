@@ -23,12 +23,12 @@ namespace ZoomLcdChar.Tests
         public static void Mouse(Control control, string handler, MouseButtons button, int x, int y) =>
             Call(control, handler, new MouseEventArgs(button, 1, x, y, 0));
 
-        /// <summary>Presses the mouse inside grid cell (col, row): 16 px cells, 5 px from the left, below the address line.</summary>
-        public static void Cell(zoomLcdChar lcd, int col, int row, MouseButtons button = MouseButtons.Left)
-        {
-            var top = Field<Size>(lcd, "_addrSize").Height + lcd.Margin.Top * 2;
-            Mouse(lcd, "OnMouseDown", button, 5 + 16 * col + 8, top + 16 * row + 8);
-        }
+        /// <summary>Where the grid starts: below the address line.</summary>
+        public static int Top(zoomLcdChar lcd) => Field<Size>(lcd, "_addrSize").Height + lcd.Margin.Top * 2;
+
+        /// <summary>Presses the mouse inside grid cell (col, row): 16 px cells, 5 px from the left.</summary>
+        public static void Cell(zoomLcdChar lcd, int col, int row, MouseButtons button = MouseButtons.Left) =>
+            Mouse(lcd, "OnMouseDown", button, 5 + 16 * col + 8, Top(lcd) + 16 * row + 8);
 
         /// <summary>Releases the given mouse button over one of the control's tool buttons.</summary>
         public static void Release(zoomLcdChar lcd, string tool, MouseButtons button = MouseButtons.Left) =>

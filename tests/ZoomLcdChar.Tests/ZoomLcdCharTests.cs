@@ -171,7 +171,7 @@ namespace ZoomLcdChar.Tests
                 lcd.DotColor = Color.FromArgb(0, 128, 0);
                 lcd.Address = new Point(1, 10);
                 lcd.SetDots(Pattern);
-                var top = Ui.Field<Size>(lcd, "_addrSize").Height + lcd.Margin.Top * 2;
+                var top = Ui.Top(lcd);
 
                 using (var drawn = Ui.Draw(lcd))
                 {
