@@ -25,6 +25,9 @@ namespace ZoomLcdChar.Tests
                 Ui.Cell(lcd, 1, 1, MouseButtons.Right);
                 Ui.Mouse(lcd, "OnMouseDown", MouseButtons.Left, 2, Ui.Top(lcd) + 8);
                 Ui.Mouse(lcd, "OnMouseDown", MouseButtons.Left, 13, Ui.Top(lcd) + 16 * 8 + 4);
+                lcd.MaximumSize = System.Drawing.Size.Empty;
+                lcd.Width = 120;
+                Ui.Mouse(lcd, "OnMouseDown", MouseButtons.Left, 5 + 16 * 5 + 8, Ui.Top(lcd) + 8);
                 Assert.Equal("{0x10 ,0x00 ,0x00 ,0x00 ,0x04 ,0x00 ,0x00 ,0x00}", result.Text);
             }
         }

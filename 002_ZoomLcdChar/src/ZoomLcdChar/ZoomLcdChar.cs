@@ -90,12 +90,14 @@ namespace ZoomLcdChar
             // label width from SetLanguage.
             e.Graphics.DrawString(_lang.Address, Font, brush, Margin.Left, Margin.Top);
 
+            brush.Dispose();
             brush = new SolidBrush(_addrColor);
             // Each coordinate is printed as hex with no padding, so X=1, Y=10 shows " 0x1A" and
             // X=16, Y=1 shows " 0x101".
             e.Graphics.DrawString(" 0x" + _address.X.ToString("X") + _address.Y.ToString("X"),
                                   Font, brush, Margin.Left + _addrSize.Width, Margin.Top);
 
+            brush.Dispose();
             brush = new SolidBrush(_dotColor);
             for (byte i = 0; i < 5; i++)
             {
@@ -120,16 +122,16 @@ namespace ZoomLcdChar
             if (!_canEdit || e.Button != MouseButtons.Left)
                 return;
 
-            // Clicks outside the grid are ignored. The lower bound is offset_y + 126, so a Y in
-            // the last row always maps to row 7.
-            if (e.X < 5 || e.X > Width - 6 || e.Y < offset_y || e.Y > offset_y + 16 * 8 - 2)
+            // Clicks outside the grid are ignored. The right bound is 84 and the lower bound is
+            // offset_y + 126, so an X or Y there maps to column 4 or row 7.
+            if (e.X < 5 || e.X > 5 + 16 * 5 - 1 || e.Y < offset_y || e.Y > offset_y + 16 * 8 - 2)
                 return;
 
             var j = (byte)((e.Y - offset_y) / 16);
             var i = (byte)((e.X - 5) / 16);
 
-            // The hit test above already keeps j within 0..7. These clamps, which use 8 and 5 as
-            // limits, never take effect. Byte values are never below zero.
+            // The hit test above already keeps i within 0..4 and j within 0..7. These clamps,
+            // which use 8 and 5 as limits, never take effect. Byte values are never below zero.
             if (j > 8)
                 j = 8;
 
