@@ -4,7 +4,7 @@ namespace ZoomLcdChar {
     /// Serializable holder of the editor command captions, so a translated set can replace the
     /// defaults.
     /// </summary>
-    [global::System.SerializableAttribute()]
+    [System.Serializable]
     public class LanguageZoomLcdChar {
 
         public string Clear {

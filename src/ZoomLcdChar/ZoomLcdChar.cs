@@ -237,7 +237,7 @@ namespace ZoomLcdChar
 
             for (byte j = 0; j < 8; j++)
             {
-                var k = (byte)4;
+                byte k = 4;
                 // k counts down from 4 to 0. On the last step the decrement wraps the byte to 255,
                 // but that value is not used again.
                 for (byte i = 0; i < 5; i++)
@@ -257,7 +257,7 @@ namespace ZoomLcdChar
             for (byte i = 0; i < 5; i++)
             {
                 // Same as FlipHoriz, per column: rows 0..7 become 7..0.
-                var k = (byte)7;
+                byte k = 7;
                 for (byte j = 0; j < 8; j++)
                     l[k--] = _dots[i, j];
 

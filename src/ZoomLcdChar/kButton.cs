@@ -1,10 +1,15 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace ZoomLcdChar {
 
     /// <summary>
     /// Button drawn entirely by its own OnPaint: image centred, optional fixed and hover borders,
     /// centred text, with everything shifted one pixel down and right while pressed.
     /// </summary>
-    public class kButton : global::System.Windows.Forms.Button {
+    public class kButton : Button {
 
         private bool _pressed;
 
@@ -14,25 +19,24 @@ namespace ZoomLcdChar {
 
         private bool _borderEnter = false;
 
-        private global::System.Drawing.Color _borderColor = global::System.Drawing.Color.White;
+        private Color _borderColor = Color.White;
 
-        private global::System.Drawing.Color _borderEnterColor = global::System.Drawing.Color.White;
+        private Color _borderEnterColor = Color.White;
 
-        public kButton() : 
-                base() {
+        public kButton() {
             // UserPaint with AllPaintingInWmPaint skips the system button look and background
             // erase, and DoubleBuffer avoids flicker from the redraw on every hover and press
             // change.
-            this.SetStyle(((((global::System.Windows.Forms.ControlStyles.UserPaint | global::System.Windows.Forms.ControlStyles.ResizeRedraw) 
-                        | global::System.Windows.Forms.ControlStyles.SupportsTransparentBackColor) 
-                        | global::System.Windows.Forms.ControlStyles.AllPaintingInWmPaint) 
-                        | global::System.Windows.Forms.ControlStyles.DoubleBuffer), true);
+            this.SetStyle(ControlStyles.UserPaint | ControlStyles.ResizeRedraw
+                        | ControlStyles.SupportsTransparentBackColor
+                        | ControlStyles.AllPaintingInWmPaint
+                        | ControlStyles.DoubleBuffer, true);
         }
 
-        [global::System.ComponentModel.DefaultValueAttribute(typeof(global::System.Drawing.Color), "White")]
-        [global::System.ComponentModel.CategoryAttribute("Border")]
-        [global::System.ComponentModel.DescriptionAttribute("")]
-        public global::System.Drawing.Color BorderColor {
+        [DefaultValue(typeof(Color), "White")]
+        [Category("Border")]
+        [Description("")]
+        public Color BorderColor {
             get {
                 return this._borderColor;
             }
@@ -42,9 +46,9 @@ namespace ZoomLcdChar {
             }
         }
 
-        [global::System.ComponentModel.DefaultValueAttribute(typeof(bool), "false")]
-        [global::System.ComponentModel.CategoryAttribute("Border")]
-        [global::System.ComponentModel.DescriptionAttribute("")]
+        [DefaultValue(typeof(bool), "false")]
+        [Category("Border")]
+        [Description("")]
         public bool Border {
             get {
                 return this._border;
@@ -55,10 +59,10 @@ namespace ZoomLcdChar {
             }
         }
 
-        [global::System.ComponentModel.DefaultValueAttribute(typeof(global::System.Drawing.Color), "White")]
-        [global::System.ComponentModel.CategoryAttribute("Border")]
-        [global::System.ComponentModel.DescriptionAttribute("")]
-        public global::System.Drawing.Color BorderEnterColor {
+        [DefaultValue(typeof(Color), "White")]
+        [Category("Border")]
+        [Description("")]
+        public Color BorderEnterColor {
             get {
                 return this._borderEnterColor;
             }
@@ -68,9 +72,9 @@ namespace ZoomLcdChar {
             }
         }
 
-        [global::System.ComponentModel.DefaultValueAttribute(typeof(bool), "false")]
-        [global::System.ComponentModel.CategoryAttribute("Border")]
-        [global::System.ComponentModel.DescriptionAttribute("")]
+        [DefaultValue(typeof(bool), "false")]
+        [Category("Border")]
+        [Description("")]
         public bool BorderEnter {
             get {
                 return this._borderEnter;
@@ -81,14 +85,14 @@ namespace ZoomLcdChar {
             }
         }
 
-        protected override void OnMouseDown(global::System.Windows.Forms.MouseEventArgs e) {
+        protected override void OnMouseDown(MouseEventArgs e) {
             // The flag is set before Invalidate so the queued repaint draws the pressed offset.
             this._pressed = true;
             this.Invalidate();
             base.OnMouseDown(e);
         }
 
-        protected override void OnMouseUp(global::System.Windows.Forms.MouseEventArgs e) {
+        protected override void OnMouseUp(MouseEventArgs e) {
             // Releasing outside the control still clears the pressed state, since the mouse is
             // captured on press.
             this._pressed = false;
@@ -96,57 +100,57 @@ namespace ZoomLcdChar {
             base.OnMouseUp(e);
         }
 
-        protected override void OnMouseLeave(global::System.EventArgs e) {
+        protected override void OnMouseLeave(EventArgs e) {
             // Hover state drives only the BorderEnter outline.
             this._enter = false;
             this.Invalidate();
             base.OnMouseLeave(e);
         }
 
-        protected override void OnMouseEnter(global::System.EventArgs e) {
+        protected override void OnMouseEnter(EventArgs e) {
             this._enter = true;
             this.Invalidate();
             base.OnMouseEnter(e);
         }
 
-        protected override void OnPaint(global::System.Windows.Forms.PaintEventArgs e) {
+        protected override void OnPaint(PaintEventArgs e) {
             base.OnPaint(e);
             // Clearing with BackColor replaces the background erase turned off by
             // AllPaintingInWmPaint.
             e.Graphics.Clear(this.BackColor);
-            if ((this.Image != null)) {
+            if (this.Image != null) {
                 // Centres with integer halving: a 16-pixel image on a 23-pixel button lands at
                 // (23-16)>>1 = 3, or 4 while pressed.
-                e.Graphics.DrawImage(this.Image, ((this._pressed ? 1 : 0) 
-                                + ((this.Width - this.Image.Width) >> 1)), ((this._pressed ? 1 : 0) 
-                                + ((this.Height - this.Image.Height) >> 1)));
+                e.Graphics.DrawImage(this.Image, (this._pressed ? 1 : 0)
+                                + ((this.Width - this.Image.Width) >> 1), (this._pressed ? 1 : 0)
+                                + ((this.Height - this.Image.Height) >> 1));
             }
             if (this._border) {
-                global::System.Drawing.Pen pen_Border = new global::System.Drawing.Pen(this._borderColor);
+                Pen pen_Border = new Pen(this._borderColor);
                 // Width and height are reduced by 2 so the 1-pixel outline still fits after the
                 // 1-pixel press shift; on a 24x24 button the rectangle spans 22x22 from (0,0) or
                 // (1,1).
-                e.Graphics.DrawRectangle(pen_Border, (this._pressed ? 1 : 0), (this._pressed ? 1 : 0), (this.ClientSize.Width - 2), (this.ClientSize.Height - 2));
+                e.Graphics.DrawRectangle(pen_Border, this._pressed ? 1 : 0, this._pressed ? 1 : 0, this.ClientSize.Width - 2, this.ClientSize.Height - 2);
                 pen_Border.Dispose();
             }
             // The hover border is drawn after the fixed one, so with both enabled its colour is
             // the one visible.
-            if ((this._borderEnter && this._enter)) {
-                global::System.Drawing.Pen pen_Border = new global::System.Drawing.Pen(this._borderEnterColor);
-                e.Graphics.DrawRectangle(pen_Border, (this._pressed ? 1 : 0), (this._pressed ? 1 : 0), (this.ClientSize.Width - 2), (this.ClientSize.Height - 2));
+            if (this._borderEnter && this._enter) {
+                Pen pen_Border = new Pen(this._borderEnterColor);
+                e.Graphics.DrawRectangle(pen_Border, this._pressed ? 1 : 0, this._pressed ? 1 : 0, this.ClientSize.Width - 2, this.ClientSize.Height - 2);
                 pen_Border.Dispose();
             }
             // Text is drawn last so it sits over the image and borders.
-            if ((this.Text.Length > 0)) {
-                global::System.Windows.Forms.TextFormatFlags flags = (global::System.Windows.Forms.TextFormatFlags.HorizontalCenter | 
-                    (global::System.Windows.Forms.TextFormatFlags.VerticalCenter | global::System.Windows.Forms.TextFormatFlags.WordBreak));
-                global::System.Drawing.Rectangle TextRectange = base.ClientRectangle;
+            if (this.Text.Length > 0) {
+                TextFormatFlags flags = TextFormatFlags.HorizontalCenter
+                    | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak;
+                Rectangle TextRectange = base.ClientRectangle;
                 if (this._pressed) {
                     // Shifting the text rectangle matches the one-pixel offset of the image when
                     // pressed.
                     TextRectange.Offset(1, 1);
                 }
-                global::System.Windows.Forms.TextRenderer.DrawText(e.Graphics, this.Text, this.Font, TextRectange, this.ForeColor, flags);
+                TextRenderer.DrawText(e.Graphics, this.Text, this.Font, TextRectange, this.ForeColor, flags);
             }
         }
     }
